@@ -1,0 +1,1 @@
+<%@ Application Inherits="AutoCompleteHelper_MVC.MvcApplication" %>
